@@ -15,5 +15,25 @@ namespace SelroTro.Zamowienia.Properties
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Host=127.0.0.1;Port=5432;Database=zamowienia;Username=zamowienia;Password=zamowienia")]
+        public string Polaczenie
+        {
+            get
+            {
+                return ((string)(this["Polaczenie"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("1")]
+        public int Filia
+        {
+            get
+            {
+                return ((int)(this["Filia"]));
+            }
+        }
     }
 }
