@@ -31,6 +31,7 @@ namespace SelroTro.Zamowienia
             this.pnlGora = new System.Windows.Forms.Panel();
             this.lbMagazyn = new System.Windows.Forms.Label();
             this.cbMagazyn = new System.Windows.Forms.ComboBox();
+            this.btNowe = new System.Windows.Forms.Button();
             this.dgvZamowienia = new System.Windows.Forms.DataGridView();
             this.dgvPozycje = new System.Windows.Forms.DataGridView();
             this.pnlGora.SuspendLayout();
@@ -42,6 +43,7 @@ namespace SelroTro.Zamowienia
             // 
             this.pnlGora.Controls.Add(this.lbMagazyn);
             this.pnlGora.Controls.Add(this.cbMagazyn);
+            this.pnlGora.Controls.Add(this.btNowe);
             this.pnlGora.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlGora.Location = new System.Drawing.Point(0, 0);
             this.pnlGora.Name = "pnlGora";
@@ -65,6 +67,16 @@ namespace SelroTro.Zamowienia
             this.cbMagazyn.Size = new System.Drawing.Size(160, 21);
             this.cbMagazyn.TabIndex = 1;
             this.cbMagazyn.SelectedIndexChanged += new System.EventHandler(this.cbMagazyn_SelectedIndexChanged);
+            // 
+            // btNowe
+            // 
+            this.btNowe.Location = new System.Drawing.Point(270, 9);
+            this.btNowe.Name = "btNowe";
+            this.btNowe.Size = new System.Drawing.Size(75, 23);
+            this.btNowe.TabIndex = 2;
+            this.btNowe.Text = "Nowe";
+            this.btNowe.UseVisualStyleBackColor = true;
+            this.btNowe.Click += new System.EventHandler(this.btNowe_Click);
             // 
             // dgvZamowienia
             // 
@@ -121,6 +133,7 @@ namespace SelroTro.Zamowienia
         private System.Windows.Forms.Panel pnlGora;
         private System.Windows.Forms.Label lbMagazyn;
         private System.Windows.Forms.ComboBox cbMagazyn;
+        private System.Windows.Forms.Button btNowe;
         private System.Windows.Forms.DataGridView dgvZamowienia;
         private System.Windows.Forms.DataGridView dgvPozycje;
     }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
+using SelroTro.Kontrahenci;
 using SelroTro.ObiektyDanych;
 using SelroTro.Ogolne;
 
@@ -49,6 +51,69 @@ namespace SelroTro.Zamowienia
         {
             CLZamowienie zamowienie = WybraneZamowienie();
             dgvPozycje.DataSource = zamowienie == null ? new List<CLPozycjaZamowienia>() : Zamowienie.ZwrocPozycje(zamowienie.ZamId);
+        }
+
+        /// <summary>
+        /// A regular order comes from the min/max proposal, a restocking one starts empty for the
+        /// chosen supplier in this window's warehouse.
+        /// </summary>
+        private void btNowe_Click(object sender, EventArgs e)
+        {
+            FmRodzajZam fmRodzaj = new FmRodzajZam();
+            if (fmRodzaj.ShowDialog(this) != DialogResult.OK)
+                return;
+            if (fmRodzaj.WybranoSpecjalne())
+            {
+                FmWyborKontr fmWyb = new FmWyborKontr(0);
+                if (fmWyb.ShowDialog(this) != DialogResult.OK)
+                    return;
+                Zamowienie.ZapiszZamowienie(new CLZamowienie
+                {
+                    KontrId = fmWyb.ZwrocWybranegoKontrahenta().Kontr_id,
+                    NrMagazynu = (Int32)cbMagazyn.SelectedValue,
+                    Filia = CLOgolne.AktualnieWybranaFilia,
+                    Specjalne = true,
+                });
+            }
+            else
+            {
+                FmMinMax fmMinMax = new FmMinMax();
+                if (fmMinMax.ShowDialog(this) != DialogResult.OK)
+                    return;
+                UtworzZamowienia(fmMinMax.ZwrocDaneDoZam());
+            }
+            OdswiezZamowienia();
+        }
+
+        /// <summary>
+        /// One new order per supplier of the proposal, each row a NEW line, then shows their warehouse.
+        /// </summary>
+        private void UtworzZamowienia(DataTable dane)
+        {
+            Dictionary<Int32, CLZamowienie> zamowienia = new Dictionary<Int32, CLZamowienie>();
+            foreach (DataRow wiersz in dane.Rows)
+            {
+                CLZamowienie zamowienie;
+                if (!zamowienia.TryGetValue((Int32)wiersz["kontr_id"], out zamowienie))
+                {
+                    zamowienie = new CLZamowienie
+                    {
+                        KontrId = (Int32)wiersz["kontr_id"],
+                        NrMagazynu = (Int32)wiersz["nr_magazynu"],
+                        Filia = CLOgolne.AktualnieWybranaFilia,
+                    };
+                    Zamowienie.ZapiszZamowienie(zamowienie);
+                    zamowienia.Add(zamowienie.KontrId, zamowienie);
+                }
+                Zamowienie.ZapiszPozycje(new CLPozycjaZamowienia
+                {
+                    ZamId = zamowienie.ZamId,
+                    ArtId = (Int32)wiersz["art_id"],
+                    IloscZamawiana = (decimal)wiersz["ilosc"],
+                    CenaZakupu = (decimal)wiersz["cena_zakupu_ostatnia"],
+                });
+            }
+            cbMagazyn.SelectedValue = dane.Rows[0]["nr_magazynu"];
         }
 
         private void dgvZamowienia_SelectionChanged(object sender, EventArgs e)

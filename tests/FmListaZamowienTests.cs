@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using SelroTro.ObiektyDanych;
@@ -32,6 +33,98 @@ namespace SelroTro.Zamowienia.Tests
                 Assert.Equal("T" + art, pozycja.Indeks);
                 Assert.Equal(7m, pozycja.IloscZamawiana);
             }
+        }
+
+        [Fact]
+        public void Nowe_Biezace_ZamowienieNaKazdegoDostawceZPropozycji()
+        {
+            Int32 mag = NowyMagazyn(), kontr1 = NowyKontrahent(), kontr2 = NowyKontrahent();
+            Int32 art1 = NowyArtykul(kontr1, mag, stan: 2, stanMin: 10, cena: 3.5m);
+            NowyArtykul(kontr1, mag, stan: 50, stanMin: 10);
+            Int32 art3 = NowyArtykul(kontr2, mag, stan: 0, stanMin: 5);
+
+            using (FmListaZamowien okno = new FmListaZamowien())
+            {
+                okno.Show();
+                ZOknami(() => Kontrolka<Button>(okno, "btNowe").PerformClick(), dialog =>
+                {
+                    if (dialog is FmRodzajZam)
+                        Kontrolka<Button>(dialog, "btDalej").PerformClick();
+                    else
+                    {
+                        Kontrolka<ComboBox>(dialog, "cbMagazyn").SelectedValue = mag;
+                        Kontrolka<Button>(dialog, "btAnalizuj").PerformClick();
+                    }
+                });
+                Assert.Equal(2, Kontrolka<DataGridView>(okno, "dgvZamowienia").Rows.Count);
+            }
+
+            ZWZamowienie zw = new ZWZamowienie();
+            CLZamowienie[] zamowienia = zw.ZwrocZamowienia(mag).ToArray();
+            Assert.Equal(new[] { kontr1, kontr2 }, zamowienia.Select(z => z.KontrId).OrderBy(k => k));
+            Assert.All(zamowienia, z => Assert.Equal(CLZamowienie.STATUS.NEW, z.Status));
+            CLPozycjaZamowienia pozycja = zw.ZwrocPozycje(zamowienia.Single(z => z.KontrId == kontr1).ZamId).Single();
+            Assert.Equal((art1, 8m, 3.5m, CLPozycjaZamowienia.STATUS.NEW), (pozycja.ArtId, pozycja.IloscZamawiana, pozycja.CenaZakupu, pozycja.Status));
+            Assert.Equal(art3, zw.ZwrocPozycje(zamowienia.Single(z => z.KontrId == kontr2).ZamId).Single().ArtId);
+        }
+
+        [Fact]
+        public void Nowe_Biezace_PustaPropozycjaOstrzegaINieZapisujeNic()
+        {
+            Int32 mag = NowyMagazyn();
+            List<string> ostrzezenia = new List<string>();
+
+            using (FmListaZamowien okno = new FmListaZamowien())
+            {
+                okno.Show();
+                ZOknami(() => Kontrolka<Button>(okno, "btNowe").PerformClick(), dialog =>
+                {
+                    if (dialog is FmRodzajZam)
+                        Kontrolka<Button>(dialog, "btDalej").PerformClick();
+                    else if (dialog is FmMinMax)
+                    {
+                        Kontrolka<ComboBox>(dialog, "cbMagazyn").SelectedValue = mag;
+                        Kontrolka<Button>(dialog, "btAnalizuj").PerformClick();
+                    }
+                    else
+                    {
+                        ostrzezenia.Add(dialog.Text);
+                        dialog.Close();
+                    }
+                });
+            }
+
+            Assert.Equal(new[] { "Uwaga" }, ostrzezenia);
+            Assert.Empty(new ZWZamowienie().ZwrocZamowienia(mag));
+        }
+
+        [Fact]
+        public void Nowe_Zatowarowanie_PusteZamowienieDostawcyWMagazynieOkna()
+        {
+            Int32 mag = NowyMagazyn(), kontr = NowyKontrahent();
+
+            using (FmListaZamowien okno = new FmListaZamowien())
+            {
+                okno.Show();
+                Kontrolka<ComboBox>(okno, "cbMagazyn").SelectedValue = mag;
+                ZOknami(() => Kontrolka<Button>(okno, "btNowe").PerformClick(), dialog =>
+                {
+                    if (dialog is FmRodzajZam)
+                    {
+                        Kontrolka<RadioButton>(dialog, "rdoSpecjalne").Checked = true;
+                        Kontrolka<Button>(dialog, "btDalej").PerformClick();
+                    }
+                    else
+                    {
+                        Kontrolka<ListBox>(dialog, "lbKontrahenci").SelectedValue = kontr;
+                        Kontrolka<Button>(dialog, "btOK").PerformClick();
+                    }
+                });
+            }
+
+            CLZamowienie zamowienie = new ZWZamowienie().ZwrocZamowienia(mag).Single();
+            Assert.Equal((kontr, true), (zamowienie.KontrId, zamowienie.Specjalne));
+            Assert.Empty(new ZWZamowienie().ZwrocPozycje(zamowienie.ZamId));
         }
     }
 }

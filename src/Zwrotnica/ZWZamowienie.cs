@@ -126,5 +126,20 @@ ORDER BY prefiks, indeks";
                 ("kontr", zamowienie.KontrId), ("mag", zamowienie.NrMagazynu), ("filia", zamowienie.Filia),
                 ("specjalne", zamowienie.Specjalne), ("status", zamowienie.Status.ToString()));
         }
+
+        /// <summary>
+        /// Adds a new line (PozId 0) and sets its number, or updates an existing one.
+        /// </summary>
+        public void ZapiszPozycje(CLPozycjaZamowienia pozycja)
+        {
+            pozycja.PozId = (Int32)ZWBaza.Wykonaj(pozycja.PozId == 0
+                ? @"INSERT INTO zamowienia_poz (zam_id, art_id, ilosc_zamawiana, ilosc_zamowiona, cena_zakupu, status, uwagi)
+                    VALUES (@zam, @art, @zamawiana, @zamowiona, @cena, @status, @uwagi) RETURNING poz_id"
+                : @"UPDATE zamowienia_poz SET ilosc_zamawiana = @zamawiana, ilosc_zamowiona = @zamowiona, cena_zakupu = @cena,
+                    status = @status, uwagi = @uwagi WHERE poz_id = @poz RETURNING poz_id",
+                ("poz", pozycja.PozId), ("zam", pozycja.ZamId), ("art", pozycja.ArtId), ("zamawiana", pozycja.IloscZamawiana),
+                ("zamowiona", pozycja.IloscZamowiona), ("cena", pozycja.CenaZakupu), ("status", pozycja.Status.ToString()),
+                ("uwagi", pozycja.Uwagi));
+        }
     }
 }
