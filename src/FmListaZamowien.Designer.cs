@@ -32,6 +32,8 @@ namespace SelroTro.Zamowienia
             this.lbMagazyn = new System.Windows.Forms.Label();
             this.cbMagazyn = new System.Windows.Forms.ComboBox();
             this.btNowe = new System.Windows.Forms.Button();
+            this.edIndeks = new System.Windows.Forms.TextBox();
+            this.btDodaj = new System.Windows.Forms.Button();
             this.dgvZamowienia = new System.Windows.Forms.DataGridView();
             this.dgvPozycje = new System.Windows.Forms.DataGridView();
             this.pnlGora.SuspendLayout();
@@ -44,6 +46,8 @@ namespace SelroTro.Zamowienia
             this.pnlGora.Controls.Add(this.lbMagazyn);
             this.pnlGora.Controls.Add(this.cbMagazyn);
             this.pnlGora.Controls.Add(this.btNowe);
+            this.pnlGora.Controls.Add(this.edIndeks);
+            this.pnlGora.Controls.Add(this.btDodaj);
             this.pnlGora.Dock = System.Windows.Forms.DockStyle.Top;
             this.pnlGora.Location = new System.Drawing.Point(0, 0);
             this.pnlGora.Name = "pnlGora";
@@ -78,6 +82,23 @@ namespace SelroTro.Zamowienia
             this.btNowe.UseVisualStyleBackColor = true;
             this.btNowe.Click += new System.EventHandler(this.btNowe_Click);
             // 
+            // edIndeks
+            // 
+            this.edIndeks.Location = new System.Drawing.Point(380, 10);
+            this.edIndeks.Name = "edIndeks";
+            this.edIndeks.Size = new System.Drawing.Size(140, 20);
+            this.edIndeks.TabIndex = 3;
+            // 
+            // btDodaj
+            // 
+            this.btDodaj.Location = new System.Drawing.Point(526, 9);
+            this.btDodaj.Name = "btDodaj";
+            this.btDodaj.Size = new System.Drawing.Size(75, 23);
+            this.btDodaj.TabIndex = 4;
+            this.btDodaj.Text = "Dodaj";
+            this.btDodaj.UseVisualStyleBackColor = true;
+            this.btDodaj.Click += new System.EventHandler(this.btDodaj_Click);
+            // 
             // dgvZamowienia
             // 
             this.dgvZamowienia.AllowUserToAddRows = false;
@@ -108,6 +129,7 @@ namespace SelroTro.Zamowienia
             this.dgvPozycje.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvPozycje.Size = new System.Drawing.Size(784, 301);
             this.dgvPozycje.TabIndex = 2;
+            this.dgvPozycje.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPozycje_CellDoubleClick);
             // 
             // FmListaZamowien
             // 
@@ -134,6 +156,8 @@ namespace SelroTro.Zamowienia
         private System.Windows.Forms.Label lbMagazyn;
         private System.Windows.Forms.ComboBox cbMagazyn;
         private System.Windows.Forms.Button btNowe;
+        private System.Windows.Forms.TextBox edIndeks;
+        private System.Windows.Forms.Button btDodaj;
         private System.Windows.Forms.DataGridView dgvZamowienia;
         private System.Windows.Forms.DataGridView dgvPozycje;
     }

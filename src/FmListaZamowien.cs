@@ -120,5 +120,48 @@ namespace SelroTro.Zamowienia
         {
             OdswiezPozycje();
         }
+
+        /// <summary>
+        /// Adds a line to the selected order from the article of the typed index.
+        /// </summary>
+        private void btDodaj_Click(object sender, EventArgs e)
+        {
+            CLZamowienie zamowienie = WybraneZamowienie();
+            if (zamowienie == null)
+                return;
+            CLArtykul artykul = Zamowienie.ZwrocArtykul(edIndeks.Text.Trim(), zamowienie.NrMagazynu);
+            if (artykul == null)
+            {
+                Teksty.Blad("Brak artykułu o indeksie \"" + edIndeks.Text + "\" w magazynie zamówienia.");
+                return;
+            }
+            FmZamowieniaPozSzczegoly fmPoz = new FmZamowieniaPozSzczegoly(artykul, zamowienie);
+            if (fmPoz.ShowDialog(this) == DialogResult.OK)
+                ZapiszPozycje(new CLPozycjaZamowienia { ZamId = zamowienie.ZamId, ArtId = artykul.Art_id }, fmPoz);
+        }
+
+        private void dgvPozycje_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            CLPozycjaZamowienia pozycja = (CLPozycjaZamowienia)dgvPozycje.Rows[e.RowIndex].DataBoundItem;
+            FmZamowieniaPozSzczegoly fmPoz = new FmZamowieniaPozSzczegoly(pozycja, WybraneZamowienie().Status);
+            if (fmPoz.ShowDialog(this) == DialogResult.OK)
+                ZapiszPozycje(pozycja, fmPoz);
+        }
+
+        /// <summary>
+        /// Takes what the line dialog returns after OK, saves the line and shows it.
+        /// </summary>
+        private void ZapiszPozycje(CLPozycjaZamowienia pozycja, FmZamowieniaPozSzczegoly fmPoz)
+        {
+            pozycja.IloscZamawiana = fmPoz.ZwrocIloscZamawiana();
+            pozycja.IloscZamowiona = fmPoz.ZwrocIloscPotwierdzona();
+            pozycja.CenaZakupu = fmPoz.ZwrocCeneZakupu();
+            pozycja.Status = fmPoz.ZwrocNowyStatus();
+            pozycja.Uwagi = fmPoz.ZwrocUwagi();
+            Zamowienie.ZapiszPozycje(pozycja);
+            OdswiezPozycje();
+        }
     }
 }

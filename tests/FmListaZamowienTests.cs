@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SelroTro.ObiektyDanych;
 using SelroTro.Zwrotnica;
@@ -125,6 +126,63 @@ namespace SelroTro.Zamowienia.Tests
             CLZamowienie zamowienie = new ZWZamowienie().ZwrocZamowienia(mag).Single();
             Assert.Equal((kontr, true), (zamowienie.KontrId, zamowienie.Specjalne));
             Assert.Empty(new ZWZamowienie().ZwrocPozycje(zamowienie.ZamId));
+        }
+
+        [Fact]
+        public void Dodaj_ZapisujePozycjeArtykuluOIndeksie()
+        {
+            Int32 mag = NowyMagazyn(), kontr = NowyKontrahent();
+            Int32 art = NowyArtykul(kontr, mag, cena: 4.25m);
+            CLZamowienie zamowienie = new CLZamowienie { KontrId = kontr, NrMagazynu = mag, Filia = 1 };
+            new ZWZamowienie().ZapiszZamowienie(zamowienie);
+
+            using (FmListaZamowien okno = new FmListaZamowien())
+            {
+                okno.Show();
+                Kontrolka<ComboBox>(okno, "cbMagazyn").SelectedValue = mag;
+                Kontrolka<TextBox>(okno, "edIndeks").Text = "T" + art;
+                ZOknami(() => Kontrolka<Button>(okno, "btDodaj").PerformClick(), dialog =>
+                {
+                    Kontrolka<TextBox>(dialog, "edUwagi").Text = "pilne";
+                    Kontrolka<Button>(dialog, "btZapisz").PerformClick();
+                });
+                Assert.Equal(1, Kontrolka<DataGridView>(okno, "dgvPozycje").Rows.Count);
+            }
+
+            CLPozycjaZamowienia pozycja = new ZWZamowienie().ZwrocPozycje(zamowienie.ZamId).Single();
+            Assert.Equal((art, 1m, 4.25m, CLPozycjaZamowienia.STATUS.NEW, "pilne"),
+                (pozycja.ArtId, pozycja.IloscZamawiana, pozycja.CenaZakupu, pozycja.Status, pozycja.Uwagi));
+        }
+
+        [Fact]
+        public void DwuklikPozycji_ZapisujeZmiany()
+        {
+            Int32 mag = NowyMagazyn(), kontr = NowyKontrahent();
+            CLZamowienie zamowienie = new CLZamowienie { KontrId = kontr, NrMagazynu = mag, Filia = 1, Status = CLZamowienie.STATUS.POTWIERDZONE };
+            new ZWZamowienie().ZapiszZamowienie(zamowienie);
+            CLPozycjaZamowienia pozycja = new CLPozycjaZamowienia
+            {
+                ZamId = zamowienie.ZamId, ArtId = NowyArtykul(kontr, mag), IloscZamawiana = 12, CenaZakupu = 5, Status = CLPozycjaZamowienia.STATUS.ORDERED,
+            };
+            new ZWZamowienie().ZapiszPozycje(pozycja);
+
+            using (FmListaZamowien okno = new FmListaZamowien())
+            {
+                okno.Show();
+                Kontrolka<ComboBox>(okno, "cbMagazyn").SelectedValue = mag;
+                DataGridView dgvPozycje = Kontrolka<DataGridView>(okno, "dgvPozycje");
+                ZOknami(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(dgvPozycje, new object[] { new DataGridViewCellEventArgs(0, 0) }), dialog =>
+                {
+                    Kontrolka<NumericUpDown>(dialog, "edIlPotwierdzona").Value = 10;
+                    Kontrolka<TextBox>(dialog, "edCenaZakupu").Text = 4.5m.ToString();
+                    Kontrolka<Button>(dialog, "btZapisz").PerformClick();
+                });
+                Assert.Equal(10m, ((CLPozycjaZamowienia)dgvPozycje.Rows[0].DataBoundItem).IloscZamowiona);
+            }
+
+            CLPozycjaZamowienia zapisana = new ZWZamowienie().ZwrocPozycje(zamowienie.ZamId).Single();
+            Assert.Equal((12m, 10m, 4.5m, CLPozycjaZamowienia.STATUS.ORDERED), (zapisana.IloscZamawiana, zapisana.IloscZamowiona, zapisana.CenaZakupu, zapisana.Status));
         }
     }
 }

@@ -117,6 +117,33 @@ ORDER BY prefiks, indeks";
         }
 
         /// <summary>
+        /// The article of the index with its data in the warehouse; null when there is no such
+        /// article or it has no stock record in that warehouse.
+        /// </summary>
+        public CLArtykul ZwrocArtykul(string indeks, Int32 nrMagazynu)
+        {
+            DataTable tabela = ZWBaza.Tabela(@"SELECT a.*, s.cena_zakupu_ostatnia
+                FROM artykuly a JOIN stany s ON s.art_id = a.art_id AND s.nr_magazynu = @mag
+                WHERE a.indeks = @indeks", ("mag", nrMagazynu), ("indeks", indeks));
+            if (tabela.Rows.Count == 0)
+                return null;
+            DataRow wiersz = tabela.Rows[0];
+            CLArtykul artykul = new CLArtykul
+            {
+                Art_id = (Int32)wiersz["art_id"],
+                Prefiks = (string)wiersz["prefiks"],
+                Indeks = (string)wiersz["indeks"],
+                IlOpakowanieM = (decimal)wiersz["il_opakowanie_m"],
+                IlOpakowanieA = (decimal)wiersz["il_opakowanie_a"],
+                IlZPalety = (decimal)wiersz["il_z_palety"],
+                IlSprzedazna = (decimal)wiersz["il_sprzedazna"],
+                NrMagazynu = nrMagazynu,
+            };
+            artykul.Magazyny.Add(nrMagazynu, new CLArtykul.CLMagazyn { CenaZakupuOstatnia = (decimal)wiersz["cena_zakupu_ostatnia"] });
+            return artykul;
+        }
+
+        /// <summary>
         /// Adds the order and sets its number.
         /// </summary>
         public void ZapiszZamowienie(CLZamowienie zamowienie)
