@@ -38,7 +38,7 @@ namespace SelroTro.Zwrotnica
         {
             NpgsqlCommand polecenie = new NpgsqlCommand(sql, polaczenie);
             foreach (var parametr in parametry)
-                polecenie.Parameters.AddWithValue(parametr.nazwa, parametr.wartosc ?? DBNull.Value);
+                polecenie.Parameters.AddWithValue(parametr.nazwa, parametr.wartosc);
             return polecenie;
         }
     }
