@@ -129,6 +129,9 @@ namespace SelroTro.Zamowienia
             {
                 rbZam.Checked = true;
                 rbZam.Enabled = true;
+                // Checking rbZam above ran rbZam_CheckedChanged, which unlocks these two.
+                edIlPotwierdzona.Enabled = false;
+                edCenaZakupu.Enabled = false;
             }
 
             edPrefiks.Text = PozycjaZamowienia.Prefiks;
@@ -156,11 +159,17 @@ namespace SelroTro.Zamowienia
         #region EVENTS
 
         /// <summary>
-        /// A negative price stops the save. A zero ordered quantity closes the dialog as Cancel.
+        /// A price that does not parse or is negative stops the save. A zero ordered quantity closes
+        /// the dialog as Cancel.
         /// </summary>
         private void btZapisz_Click(object sender, EventArgs e)
         {
-            if (ZwrocCeneZakupu() < 0)
+            if (!Decimal.TryParse(edCenaZakupu.Text.Replace(" ", ""), out decimal cena))
+            {
+                Teksty.Blad("Cena zakupu nie jest poprawną liczbą.");
+                return;
+            }
+            if (cena < 0)
             {
                 Teksty.Blad("Cena zakupu nie może być ujemna.");
                 return;

@@ -50,6 +50,7 @@ namespace SelroTro.Zamowienia.Tests
         [InlineData(CLPozycjaZamowienia.STATUS.NOTFOUND, CLZamowienie.STATUS.NEW, "rbNieZam rbZam rbBrak")]
         [InlineData(CLPozycjaZamowienia.STATUS.NOTFOUND, CLZamowienie.STATUS.POTWIERDZONE, "rbZam rbBrak")]
         [InlineData(CLPozycjaZamowienia.STATUS.ORDERED, CLZamowienie.STATUS.POTWIERDZONE, "rbZam rbBrak edIlPotwierdzona edCenaZakupu")]
+        [InlineData(CLPozycjaZamowienia.STATUS.ORDERED, CLZamowienie.STATUS.NEW, "rbZam")]
         public void PozycjaOdblokowujeWgStatusowPozycjiIZamowienia(CLPozycjaZamowienia.STATUS status, CLZamowienie.STATUS statusZam, string odblokowane)
         {
             CLPozycjaZamowienia pozycja = new CLPozycjaZamowienia { Status = status, IloscZamawiana = 12, IloscZamowiona = 10, CenaZakupu = 5 };
@@ -78,7 +79,7 @@ namespace SelroTro.Zamowienia.Tests
         /// Sets the quantity and price of a new line of an article, clicks Zapisz answering the
         /// message boxes in turn, and returns the dialog's result, its quantity and the boxes' titles.
         /// </summary>
-        private static (DialogResult, decimal, string) Zapisz(decimal ilosc, decimal cena, params DialogResult[] odpowiedzi)
+        private static (DialogResult, decimal, string) Zapisz(decimal ilosc, string cena, params DialogResult[] odpowiedzi)
         {
             Int32 mag = NowyMagazyn(), kontr = NowyKontrahent();
             ZWZamowienie zw = new ZWZamowienie();
@@ -89,7 +90,7 @@ namespace SelroTro.Zamowienia.Tests
             {
                 dialog.Show();
                 Kontrolka<NumericUpDown>(dialog, "edIlZamawiana").Value = ilosc;
-                Kontrolka<TextBox>(dialog, "edCenaZakupu").Text = cena.ToString();
+                Kontrolka<TextBox>(dialog, "edCenaZakupu").Text = cena;
                 ZOknami(() => Kontrolka<Button>(dialog, "btZapisz").PerformClick(), okno =>
                 {
                     okno.DialogResult = odpowiedzi[okna.Count];
@@ -100,13 +101,14 @@ namespace SelroTro.Zamowienia.Tests
         }
 
         [Fact]
-        public void Zapisz_UjemnaCenaZerowaIloscIZaokraglenia()
+        public void Zapisz_ZlaCenaZerowaIloscIZaokraglenia()
         {
-            Assert.Equal((DialogResult.None, 25m, "Błąd"), Zapisz(25, -1, DialogResult.OK));
-            Assert.Equal((DialogResult.Cancel, 0m, ""), Zapisz(0, 1));
-            Assert.Equal((DialogResult.OK, 100m, "Pytanie"), Zapisz(25, 1, DialogResult.Yes));
-            Assert.Equal((DialogResult.OK, 36m, "Pytanie Pytanie"), Zapisz(25, 1, DialogResult.No, DialogResult.Yes));
-            Assert.Equal((DialogResult.OK, 25m, "Pytanie Pytanie"), Zapisz(25, 1, DialogResult.No, DialogResult.No));
+            Assert.Equal((DialogResult.None, 25m, "Błąd"), Zapisz(25, "-1", DialogResult.OK));
+            Assert.Equal((DialogResult.None, 25m, "Błąd"), Zapisz(25, "", DialogResult.OK));
+            Assert.Equal((DialogResult.Cancel, 0m, ""), Zapisz(0, "1"));
+            Assert.Equal((DialogResult.OK, 100m, "Pytanie"), Zapisz(25, "1", DialogResult.Yes));
+            Assert.Equal((DialogResult.OK, 36m, "Pytanie Pytanie"), Zapisz(25, "1", DialogResult.No, DialogResult.Yes));
+            Assert.Equal((DialogResult.OK, 25m, "Pytanie Pytanie"), Zapisz(25, "1", DialogResult.No, DialogResult.No));
         }
     }
 }
