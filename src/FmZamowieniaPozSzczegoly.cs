@@ -61,7 +61,7 @@ namespace SelroTro.Zamowienia
             // article's warehouse is used.
             if (CLModuly.ListaModulow.ContainsKey("DostawcyOnline") && zamowienie.DostOnLine != null && zamowienie.DostOnLine.InterfejsId != 0)
             {
-                edCenaZakupu.Text = GetOnlineProviderPrices(art, zamowienie).ToString();
+                edCenaZakupu.Text = GetOnlineProviderPrice(art, zamowienie).ToString();
             }
             else
             {
@@ -76,10 +76,10 @@ namespace SelroTro.Zamowienia
         /// Falls back to the last purchase price when the supplier does not answer "OK" or sends a
         /// price that does not parse.
         /// </summary>
-        private decimal GetOnlineProviderPrices(CLArtykul artykul, CLZamowienie zamowienie)
+        private decimal GetOnlineProviderPrice(CLArtykul artykul, CLZamowienie zamowienie)
         {
-            var articles = new OnlineSupplierService().GetSupplierArticleState(zamowienie.DostOnLine.KontrId, artykul.Art_id);
-            if (articles?.info == "OK" && decimal.TryParse(articles?.price, out decimal onlinePrice)) return onlinePrice;
+            var articleState = new OnlineSupplierService().GetSupplierArticleState(zamowienie.DostOnLine.KontrId, artykul.Art_id);
+            if (articleState?.info == "OK" && decimal.TryParse(articleState.price, out decimal onlinePrice)) return onlinePrice;
             return artykul.Magazyny[artykul.NrMagazynu].CenaZakupuOstatnia;
         }
 
@@ -138,7 +138,7 @@ namespace SelroTro.Zamowienia
             edIndeks.Text = PozycjaZamowienia.Indeks;
             edIlZamawiana.Value = PozycjaZamowienia.IloscZamawiana;
             // Maximum is set before Value because NumericUpDown throws when Value exceeds Maximum.
-            edIlPotwierdzona.Maximum = Math.Max((decimal)edIlZamawiana.Value, (decimal)PozycjaZamowienia.IloscZamowiona);
+            edIlPotwierdzona.Maximum = Math.Max(edIlZamawiana.Value, PozycjaZamowienia.IloscZamowiona);
             edIlPotwierdzona.Value = PozycjaZamowienia.IloscZamowiona;
             edCenaZakupu.Text = PozycjaZamowienia.CenaZakupu.ToString("### ### ##0.00");
             edUwagi.Text = PozycjaZamowienia.Uwagi;
@@ -175,14 +175,14 @@ namespace SelroTro.Zamowienia
                 return;
             }
 
-            if ((decimal)edIlZamawiana.Value > 0)
+            if (edIlZamawiana.Value > 0)
             {
                 // Pack rounding runs only for the article constructor, which sets artykul.
                 if (artykul != null)
                 {
                     if (artykul.IlOpakowanieA != 0 || artykul.IlZPalety != 0)
                         edIlZamawiana.Value = WyrownanieDoOpakowania(artykul.IlOpakowanieA, artykul.IlZPalety,
-                            (decimal)edIlZamawiana.Value);
+                            edIlZamawiana.Value);
                 }
                 DialogResult = DialogResult.OK;
             }
@@ -234,7 +234,7 @@ namespace SelroTro.Zamowienia
                 return (Math.Floor(wyrownanie) + 1) * qty;
             }
 
-            return (wyrownanie) * qty;
+            return wyrownanie * qty;
         }
 
         private void btAnuluj_Click(object sender, EventArgs e)
@@ -257,7 +257,7 @@ namespace SelroTro.Zamowienia
         /// KeyPreview routes keys here first. Enter saves unless the multiline notes box has focus,
         /// so a new line can still be typed there.
         /// </summary>
-        private void FmZamowienieSzczegoly_KeyDown(object sender, KeyEventArgs e)
+        private void FmZamowieniaPozSzczegoly_KeyDown(object sender, KeyEventArgs e)
         {
             if (!edUwagi.Focused && e.KeyCode == Keys.Return)
                 btZapisz_Click(sender, new EventArgs());
@@ -326,7 +326,7 @@ namespace SelroTro.Zamowienia
         /// </summary>
         public decimal ZwrocCeneZakupu()
         {
-            return (decimal)Decimal.Parse(edCenaZakupu.Text.Replace(" ", ""));
+            return Decimal.Parse(edCenaZakupu.Text.Replace(" ", ""));
         }
 
         /// <summary>
@@ -644,7 +644,7 @@ namespace SelroTro.Zamowienia
             this.Name = "FmZamowieniaPozSzczegoly";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Edytuj ilość";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FmZamowienieSzczegoly_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FmZamowieniaPozSzczegoly_KeyDown);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.edIlZamawiana)).EndInit();
