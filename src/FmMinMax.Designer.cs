@@ -96,7 +96,7 @@ namespace SelroTro.Zamowienia
             this.chbZamowDoMax.TabIndex = 0;
             this.chbZamowDoMax.Text = "Zamów do poziomu stanów maksymalnych";
             this.chbZamowDoMax.UseVisualStyleBackColor = true;
-            this.chbZamowDoMax.Click += new System.EventHandler(this.chbZamowDoMax_CheckedChanged);
+            this.chbZamowDoMax.Click += new System.EventHandler(this.chbZamowDoMax_Click);
             // 
             // btAnalizuj
             // 
@@ -183,7 +183,7 @@ namespace SelroTro.Zamowienia
             this.chbZamowDoMaxBezMin.TabIndex = 1;
             this.chbZamowDoMaxBezMin.Text = "Nie uwzględniaj stanów minimalnych";
             this.chbZamowDoMaxBezMin.UseVisualStyleBackColor = true;
-            this.chbZamowDoMaxBezMin.Click += new System.EventHandler(this.chbZamowDoMazBezMin_CheckedChanged);
+            this.chbZamowDoMaxBezMin.Click += new System.EventHandler(this.chbZamowDoMaxBezMin_Click);
             // 
             // chbUwzglednijZamowione
             // 

@@ -151,7 +151,7 @@ namespace SelroTro.Zamowienia
         /// <summary>
         /// Zmienia opcje stany min na max
         /// </summary>
-        private void chbZamowDoMax_CheckedChanged(object sender, EventArgs e)
+        private void chbZamowDoMax_Click(object sender, EventArgs e)
         {
             if (chbZamowDoMax.Checked)
             {
@@ -164,10 +164,10 @@ namespace SelroTro.Zamowienia
         }
 
         /// <summary>
-        /// Wired to Click, so the confirmation appears on every click, including one that unticks
-        /// the box. Answering No disables and unticks it.
+        /// The confirmation appears on every click, including one that unticks the box. Answering No
+        /// disables and unticks it.
         /// </summary>
-        private void chbZamowDoMazBezMin_CheckedChanged(object sender, EventArgs e)
+        private void chbZamowDoMaxBezMin_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show("Czy na pewno chcesz zamówi wszystkie artykułu do poziomu stanów maksymalnych?", "",
                                  MessageBoxButtons.YesNo) == DialogResult.No)
